@@ -5,9 +5,9 @@
 </head>
 <body>
     <form id="form1" runat="server">
-        <asp:Label ID="amount" runat="server" Text="Amount" AssociatedControlID="amount_entry" />
+        <asp:Label ID="amount" runat="server" Text="Amount" />
         <asp:TextBox ID="amount_entry" runat="server" />
-        <asp:Image ID="imgAdd" runat="server" ImageUrl="add.png" AlternateText="add" />
+        <asp:Image ID="imgAdd" runat="server" ImageUrl="add.png" />
     </form>
 </body>
 </html>
